@@ -1,0 +1,23 @@
+using System;
+using Agilent.B1500.Instrumentation.Models.Generic.Intrinsics;
+using Agilent.B1500.Instrumentation.Models.Spa.Intrinsics;
+
+namespace Agilent.B1500.Instrumentation.Models.TelbeTo.Intrinsics
+{
+    [System.Xml.Serialization.XmlRoot( "TrigAcqToutSign", Namespace = "Agilent.B1500.Instrumentation.Models.TelbeTo.Intrinsics" )]
+    public abstract class TrigAcqToutSign : PaddedAsciiCommand, ICommand
+    {
+        private Channel channel;
+        public TrigAcqToutSign() { channel = Channel.Null; }
+        protected TrigAcqToutSign( TrigAcqToutSign x ) : base( x ) { channel = x.channel; }
+
+        [System.Xml.Serialization.XmlIgnore]
+        public Channel Channel { get { return channel; } set { if ( value == null ) throw new ArgumentNullException(); channel = value; } }
+        public int ChannelCode { get { return channel.Code; } set { channel = Channel.Decode( value ); } }
+
+        public abstract string Source { get; }
+        protected override string Mnemonic { get { return ":TRIG" + Channel.SlotNumber; } }
+        protected override string Compose() { return Assemble( ":ACQ:TOUT:SIGN ", new VolatileCommandParameter( Source ) ); }
+        public abstract object Clone();
+    }
+}

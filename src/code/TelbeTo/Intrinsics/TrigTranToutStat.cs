@@ -1,0 +1,23 @@
+using System;
+using Agilent.B1500.Instrumentation.Models.Generic.Intrinsics;
+using Agilent.B1500.Instrumentation.Models.Spa.Intrinsics;
+
+namespace Agilent.B1500.Instrumentation.Models.TelbeTo.Intrinsics
+{
+    [System.Xml.Serialization.XmlRoot( "TrigTranToutStat", Namespace = "Agilent.B1500.Instrumentation.Models.TelbeTo.Intrinsics" )]
+    public abstract class TrigTranToutStat : PaddedAsciiCommand, ICommand
+    {
+        private Channel channel;
+        protected string mode;
+        public TrigTranToutStat() { channel = Channel.Null; mode = "OFF"; }
+        protected TrigTranToutStat( TrigTranToutStat x ) : base( x ) { channel = x.channel; mode = x.mode; }
+
+        [System.Xml.Serialization.XmlIgnore]
+        public Channel Channel { get { return channel; } set { if ( value == null ) throw new ArgumentNullException(); channel = value; } }
+        public int ChannelCode { get { return channel.Code; } set { channel = Channel.Decode( value ); } }
+        public string Mode { get { return mode; } set { mode = value; } }
+        protected override string Mnemonic { get { return ":TRIG" + Channel.SlotNumber; } }
+        protected override string Compose() { return Assemble( ":TRAN:TOUT:STAT ", new VolatileCommandParameter( mode ) ); }
+        public abstract object Clone();
+    }
+}
