@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Xml.Serialization;
 using Agilent.B1500.DataModels;
 using Agilent.B1500.Instrumentation.Models.Generic.Intrinsics.IntrinsicProxy;
+using Agilent.B1500.Instrumentation.Models.Generic.Intrinsics;
 using Agilent.B1500.Instrumentation.Models.Spa.Intrinsics.ServiceInterface;
 namespace Agilent.B1500.Instrumentation.Models.TelbeTo.Intrinsics
 {

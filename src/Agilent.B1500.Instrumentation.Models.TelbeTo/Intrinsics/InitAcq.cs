@@ -6,7 +6,7 @@ using XmlSerializer = System.Xml.Serialization;
 namespace Agilent.B1500.Instrumentation.Models.TelbeTo.Intrinsics
 {
     [XmlSerializer.XmlRoot (Namespace = "Agilent.B1500.Instrumentation.Models.TelbeTo.Intrinsics")]
-    public class InitAcq: Generic.PaddedAsciiCommand, ICommand
+    public class InitAcq: Generic::PaddedAsciiCommand, ICommand
     {
         #region Property
         static private readonly ChannelCollection nullChannel = new ChannelCollection (new [] { Channel.Null });

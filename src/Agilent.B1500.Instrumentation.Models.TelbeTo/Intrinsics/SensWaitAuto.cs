@@ -6,7 +6,7 @@ using XmlSerializer = System.Xml.Serialization;
 namespace Agilent.B1500.Instrumentation.Models.TelbeTo.Intrinsics
 {
     [XmlSerializer.XmlRoot (Namespace = "Agilent.B1500.Instrumentation.Models.TelbeTo.Intrinsics")]
-    public abstract class SensWaitAuto: Generic.PaddedAsciiCommand, ICommand
+    public abstract class SensWaitAuto: Generic::PaddedAsciiCommand, ICommand
     {
         private Channel channel;
         [XmlSerializer.XmlIgnore]

@@ -6,7 +6,7 @@ using XmlSerializer = System.Xml.Serialization;
 namespace Agilent.B1500.Instrumentation.Models.TelbeTo.Intrinsics
 {
     [XmlSerializer.XmlRoot (Namespace = "Agilent.B1500.Instrumentation.Models.TelbeTo.Intrinsics")]
-    public class SensWaitOffs: Generic.PaddedAsciiCommand, ICommand
+    public class SensWaitOffs: Generic::PaddedAsciiCommand, ICommand
     {
         #region Property
         private Channel channel;

@@ -7,7 +7,7 @@ namespace Agilent.B1500.Instrumentation.Models.TelbeTo.Intrinsics
 {
     #region SystIntTrip?
     [XmlSerializer.XmlRoot (Namespace = "Agilent.B1500.Instrumentation.Models.TelbeTo.Intrinsics")]
-    public class SystIntTripQ: Generic.PaddedAsciiCommand, ICommand
+    public class SystIntTripQ: Generic::PaddedAsciiCommand, ICommand
     {
         [XmlSerializer.XmlIgnore]
         public Channel Channel
@@ -30,7 +30,7 @@ namespace Agilent.B1500.Instrumentation.Models.TelbeTo.Intrinsics
         }
     }
 
-    public class SystIntTripQR: Generic.AsciiQueryResponse
+    public class SystIntTripQR: Generic::AsciiQueryResponse
     {
         private int result;
 

@@ -4,7 +4,7 @@ using XmlSerializer = System.Xml.Serialization;
 namespace Agilent.B1500.Instrumentation.Models.TelbeTo.Intrinsics
 {
     [XmlSerializer.XmlRoot (Namespace = "Agilent.B1500.Instrumentation.Models.TelbeTo.Intrinsics")]
-    public abstract class SystTimeTimResetAuto: Generic.PaddedAsciiCommand, ICommand
+    public abstract class SystTimeTimResetAuto: Generic::PaddedAsciiCommand, ICommand
     {
         protected bool state;
 

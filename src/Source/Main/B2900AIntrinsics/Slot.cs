@@ -9,7 +9,7 @@ namespace Agilent.B1500.Instrumentation.Models.TelbeTo.Intrinsics
     /// スロットを表現するクラスです。
     /// </summary>
     [XmlRoot("Slot", Namespace = "Agilent.B1500.Instrumentation.Models.TelbeTo.Intrinsics")]
-    public abstract class Slot : MbrIntegralAsciiCommandParameter, Spa.ISlot
+    public abstract class Slot : MbrIntegralAsciiCommandParameter, Spa::ISlot
     {
         #region Enumeration
 

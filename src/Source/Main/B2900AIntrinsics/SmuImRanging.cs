@@ -7,7 +7,7 @@ using System.Xml.Serialization;
 namespace Agilent.B1500.Instrumentation.Models.TelbeTo.Intrinsics
 {
     [XmlRoot("SmuImRanging", Namespace = "Agilent.B1500.Instrumentation.Models.TelbeTo.Intrinsics")]
-    public abstract class SmuImRanging : MbrIntegralAsciiCommandParameter, Spa.ISmuImRanging
+    public abstract class SmuImRanging : MbrIntegralAsciiCommandParameter, Spa::ISmuImRanging
     {
         // ===== Constants =====
 
