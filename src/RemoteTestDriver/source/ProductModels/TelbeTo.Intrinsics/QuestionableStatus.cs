@@ -16,7 +16,7 @@ namespace Agilent.B1500.Instrumentation.Models.TelbeTo.Intrinsics
         public QuestionableStatus(int pattern)
             : base()
         {
-            this.pattern = new BitArray(16, false);
+            this.pattern = new BitArray(new byte[] { (byte)pattern, (byte)(pattern >> 8) });
         }
 
         protected QuestionableStatus(QuestionableStatus x)
@@ -33,7 +33,7 @@ namespace Agilent.B1500.Instrumentation.Models.TelbeTo.Intrinsics
 
         public byte ToByte()
         {
-            byte[] array = new byte[1];
+            byte[] array = new byte[2];
             pattern.CopyTo(array, 0);
             return array[0];
         }
