@@ -237,7 +237,9 @@ namespace Agilent.B1500.Instrumentation.Models.TelbeTo.Intrinsics
 			foreach ( Channel ch in enumeration )
 				if ( ch.GetSlot().Number == slot.Number )
 					values.Add( ch ) ;
-			if ( slot.Equals( ModuleSlot.Null ) )
+				else if ( slot is SlotWithFrame && ch.GetSlot().Number == slot.Number % 100 )
+					values.Add( new ChannelWithFrame( slot.Number / 100 , ch.Value , slot ) ) ;
+			if ( slot.Equals( ModuleSlot.Null ) || slot is NonSlot1 || slot is NonSlot2 )
 				values.Add( Null ) ;
 
 			if ( values.Count != 0 )
