@@ -7,7 +7,7 @@ namespace TelbeTo.Intrinsics.Tests
 {
     public class CommandTests
     {
-        private static string Compose(object command)
+        internal static string Compose(object command)
         {
             return ((IAsciiCommand)command).Compose();
         }

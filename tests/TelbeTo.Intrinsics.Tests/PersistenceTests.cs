@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Xml.Serialization;
-using Agilent.B1500.Instrumentation.Models.Generic.Intrinsics;
 using Agilent.B1500.Instrumentation.Models.TelbeTo.Intrinsics;
 using Xunit;
 
@@ -17,11 +16,6 @@ namespace TelbeTo.Intrinsics.Tests
             return (T)serializer.Deserialize(new StringReader(writer.ToString()));
         }
 
-        private static string Compose(object command)
-        {
-            return ((IAsciiCommand)command).Compose();
-        }
-
         [Fact]
         public void CommandIsReadBackWithItsChannelAndValue()
         {
@@ -32,7 +26,7 @@ namespace TelbeTo.Intrinsics.Tests
             SourVoltTrig read = RoundTrip(command);
 
             Assert.Same(Channel.Ch1, read.Channel);
-            Assert.Equal(":SOUR1:VOLT:TRIG 1.5", Compose(read));
+            Assert.Equal(":SOUR1:VOLT:TRIG 1.5", CommandTests.Compose(read));
         }
 
         [Fact]
@@ -41,7 +35,7 @@ namespace TelbeTo.Intrinsics.Tests
             OutpOnAutoOn read = RoundTrip(new OutpOnAutoOn(Channel.Ch1, Channel.Ch2));
 
             Assert.Equal(new Channel[] { Channel.Ch1, Channel.Ch2 }, read.Channels.ToArray());
-            Assert.Equal(":OUTP2 1", Compose(RoundTrip(new Outp(true, Channel.Ch2))));
+            Assert.Equal(":OUTP2 1", CommandTests.Compose(RoundTrip(new Outp(true, Channel.Ch2))));
         }
 
         [Fact]
@@ -55,9 +49,9 @@ namespace TelbeTo.Intrinsics.Tests
             SystLfr lfr = new SystLfr();
             lfr.Frequency = SystLfr.Frequencies.F60Hz;
 
-            Assert.Equal("*ESE 36", Compose(RoundTrip(ese)));
-            Assert.Equal(":SOUR2:LIST:VOLT 0.1,0.2,0.001", Compose(RoundTrip(list)));
-            Assert.Equal(":SYST:LFR 60", Compose(RoundTrip(lfr)));
+            Assert.Equal("*ESE 36", CommandTests.Compose(RoundTrip(ese)));
+            Assert.Equal(":SOUR2:LIST:VOLT 0.1,0.2,0.001", CommandTests.Compose(RoundTrip(list)));
+            Assert.Equal(":SYST:LFR 60", CommandTests.Compose(RoundTrip(lfr)));
         }
 
         [Fact]
@@ -74,10 +68,10 @@ namespace TelbeTo.Intrinsics.Tests
             ese.Enabling = new StandardEventStatusByte(0x24);
             ((Ese)ese.Clone()).Enabling.PowerOn = true;
 
-            Assert.Equal(":OUTP1 1", Compose(outp));
-            Assert.Equal(":OUTP2 0", Compose(outpCopy));
+            Assert.Equal(":OUTP1 1", CommandTests.Compose(outp));
+            Assert.Equal(":OUTP2 0", CommandTests.Compose(outpCopy));
             Assert.Equal(new double[] { 0.1 }, list.Sources);
-            Assert.Equal("*ESE 36", Compose(ese));
+            Assert.Equal("*ESE 36", CommandTests.Compose(ese));
         }
 
         [Fact]
