@@ -64,10 +64,6 @@ namespace Agilent.B1500.DataModels
     {
         private readonly ArrayList descriptors = new ArrayList();
 
-        public DescriptorSet()
-        {
-        }
-
         public void Add(IDescriptor descriptor)
         {
             descriptors.Add(descriptor);

@@ -2,7 +2,6 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
-using System.Globalization;
 
 namespace Agilent.B1500.DataModels
 {
@@ -37,11 +36,6 @@ namespace Agilent.B1500.DataModels
         public double Value
         {
             get { return value; }
-        }
-
-        public override string ToString()
-        {
-            return value.ToString(CultureInfo.InvariantCulture);
         }
     }
 
