@@ -146,17 +146,20 @@ namespace Agilent.B1500.Instrumentation.Models.TelbeTo.Intrinsics
 
 		protected override string Mnemonic
 		{
-			get { return ":OUTP" + channels[ 0 ].SlotNumber; }
+			get { return ":OUTP"; }
 		}
 
 		protected override string Compose()
 		{
-			return Assemble(
-				" ",
+			string text = "";
+			foreach ( Channel item in channels )
+				text += ( ( text.Length > 0 ) ? ";" : "" ) + Assemble(
+				item.SlotNumber + " ",
 				new VolatileCommandParameter
 				(
 					( state == false ) ? "0" : "1"
 				) );
+			return text;
 		}
 
 		#endregion

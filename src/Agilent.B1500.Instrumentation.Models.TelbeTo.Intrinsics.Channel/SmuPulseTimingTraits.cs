@@ -333,7 +333,7 @@ namespace Agilent.B1500.Instrumentation.Models.TelbeTo.Intrinsics
                 else if (dSrcMaxVolt <= 200.0 * (1 + JUDGE_DIFF) &&
                          dCompMaxCurr <= PULSE_PEAK_CURRENT_LIMIT_1_5A * (1 + JUDGE_DIFF))
                 {
-                    dMaxDuration = PULSE_DURATION_MAX_10m;
+                    dMaxDuration = PULSE_DURATION_MAX_2_5m;
                 }
 
                 return dMaxDuration;

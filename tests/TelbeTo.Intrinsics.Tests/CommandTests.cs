@@ -45,6 +45,17 @@ namespace TelbeTo.Intrinsics.Tests
         public void ChannelsAreWrittenAsAChannelList()
         {
             Assert.Equal(":INIT (@1,2)", Compose(new Init(new ChannelCollection(Channel.Ch1, Channel.Ch2))));
+            Assert.Equal(":ABOR (@1,2)", Compose(new Abor()));
+            Assert.Equal(":INIT (@1,2)", Compose(new Init()));
+            Assert.Equal(":INIT:ACQ (@1,2)", Compose(new InitAcq()));
+        }
+
+        [Fact]
+        public void OutputIsSwitchedOnEachOfItsChannels()
+        {
+            Assert.Equal(":OUTP1 1;:OUTP2 1", Compose(new Outp(true, Channel.Ch1, Channel.Ch2)));
+            Assert.Equal(":OUTP1:ON:AUTO 0;:OUTP2:ON:AUTO 0", Compose(new OutpOnAutoOff(Channel.Ch1, Channel.Ch2)));
+            Assert.Equal("", Compose(new Outp()));
         }
 
         [Fact]

@@ -93,6 +93,7 @@ namespace TelbeTo.Intrinsics.Tests
             Assert.Equal(new Channel[] { Channel.Ch1 }, Channel.FromSlot(ModuleSlot.Slot1));
             Assert.Same(ModuleSlot.Slot2, Channel.Ch2.Slot);
             Assert.Same(ModuleSlot.Null, Slot.Decode(-1));
+            Assert.Same(ModuleSlot.Slot2, Slot.Decode(2));
             Assert.Throws<ArgumentException>(() => Channel.Decode(7));
         }
 

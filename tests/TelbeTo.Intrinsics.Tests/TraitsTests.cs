@@ -53,7 +53,8 @@ namespace TelbeTo.Intrinsics.Tests
             Assert.Equal(1E-3, duration.GetMaxDurationForCurr(5, 5));
             Assert.Equal(100E+3, duration.GetMaxDurationForCurr(2, 100));
             Assert.Equal(1E-3, duration.GetMaxDurationForVolt(1, 5));
-            Assert.Equal(10E-3, duration.GetMaxDurationForVolt(190, 1.2));
+            Assert.Equal(10E-3, duration.GetMaxDurationForVolt(150, 0.5));
+            Assert.Equal(2.5E-3, duration.GetMaxDurationForVolt(190, 1.2));
             Assert.Equal(100E+3, duration.GetMaxDurationForVolt(190, 2));
         }
 

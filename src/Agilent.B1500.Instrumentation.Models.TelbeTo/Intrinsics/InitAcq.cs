@@ -42,7 +42,7 @@ namespace Agilent.B1500.Instrumentation.Models.TelbeTo.Intrinsics
 
         public InitAcq ()
         {
-            channels = nullChannel;
+            channels = new ChannelCollection (Channel.Enumerate ());
         }
 
         public InitAcq (ChannelCollection channels)

@@ -855,7 +855,7 @@ namespace Agilent.B1500.Instrumentation.Models.TelbeTo.Intrinsics
 
 		public Abor() : base()
 		{
-			channels = nullChannel ;
+			channels = new ChannelCollection( Channel.Enumerate() ) ;
 		}
 		public Abor( ChannelCollection channels ) : base()
 		{

@@ -1028,15 +1028,18 @@ namespace Agilent.B1500.Instrumentation.Models.TelbeTo.Intrinsics
 
 		protected override string Mnemonic
 		{
-			get { return ":OUTP" + this.channels[0].SlotNumber; }
+			get { return ":OUTP"; }
 		}
 		#endregion
 
 		#region IAsciiCommand Members
 		protected override string Compose()
 		{
-			return base.Assemble(":ON:AUTO ",
+			string text = "";
+			foreach (Channel item in this.channels)
+				text += ((text.Length > 0) ? ";" : "") + base.Assemble(item.SlotNumber + ":ON:AUTO ",
 				new VolatileCommandParameter((this.state) ? "1" : "0"));
+			return text;
 		}
 		#endregion
 		#endregion

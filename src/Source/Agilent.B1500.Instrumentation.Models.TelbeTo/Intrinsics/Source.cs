@@ -261,7 +261,7 @@ namespace Agilent.B1500.Instrumentation.Models.TelbeTo.Intrinsics
         public Init() :
             base()
         {
-            channels = nullChannel;
+            channels = new ChannelCollection(Channel.Enumerate());
         }
         public Init(ChannelCollection channels) :
             base()

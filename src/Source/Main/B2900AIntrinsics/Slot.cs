@@ -13,11 +13,11 @@ namespace Agilent.B1500.Instrumentation.Models.TelbeTo.Intrinsics
     {
         #region Enumeration
 
-        private static Slot[] enumeration = new Slot[] { };
+        private static Slot[] enumeration;
 
         private static Slot[] Enumeration
         {
-            get { return Slot.enumeration == null ? Slot.enumeration = new Slot[] { } : Slot.enumeration; }
+            get { return Slot.enumeration == null ? Slot.enumeration = new Slot[] { Slot.Slot1, Slot.Slot2 } : Slot.enumeration; }
         }
 
 
