@@ -29,11 +29,11 @@ namespace Agilent.B1500.Instrumentation.Models.TelbeTo.Intrinsics
         /// <returns>インスタンス</returns>
         public static Slot Decode(int code)
         {
-            foreach (Slot istc in Slot.Enumeration)
+            foreach (Slot slot in Slot.Enumeration)
             {
-                if (istc.Code == code)
+                if (slot.Code == code)
                 {
-                    return istc;
+                    return slot;
                 }
             }
             if (Slot.Null.Code == code)

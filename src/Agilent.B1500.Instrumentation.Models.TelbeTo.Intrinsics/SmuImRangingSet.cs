@@ -18,20 +18,20 @@ namespace Agilent.B1500.Instrumentation.Models.TelbeTo.Intrinsics
 
         public SmuImRanging Resolve(IDescriptor mode, IDescriptor boundary)
         {
-            SmuImRanging nLimited = null;
+            SmuImRanging tentative = null;
             for (int i = Count; i > 0; )
             {
                 var ranging = this[--i];
                 if (ranging.Mode.Equals(mode))
                 {
-                    nLimited = ranging;
+                    tentative = ranging;
                     if (ranging.Boundary.Equals(boundary))
                     {
                         return ranging;
                     }
                 }
             }
-            return nLimited ?? SmuImRanging.ImAuto;
+            return tentative ?? SmuImRanging.ImAuto;
         }
     }
 }

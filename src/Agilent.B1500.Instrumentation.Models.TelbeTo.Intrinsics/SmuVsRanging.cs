@@ -54,9 +54,9 @@ namespace Agilent.B1500.Instrumentation.Models.TelbeTo.Intrinsics {
         /// Gets the instance which corresponds to the given code.
         /// </summary>
         public static SmuVsRanging Decode(int code) {
-            foreach (SmuVsRanging rainging in Set) {
-                if (rainging.Code == code) {
-                    return rainging;
+            foreach (SmuVsRanging ranging in Set) {
+                if (ranging.Code == code) {
+                    return ranging;
                 }
             }
             throw new ArgumentException();

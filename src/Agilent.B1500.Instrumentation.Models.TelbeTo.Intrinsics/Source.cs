@@ -316,14 +316,14 @@ namespace Agilent.B1500.Instrumentation.Models.TelbeTo.Intrinsics
         protected override string Compose()
         {
             string channelNumbers = "";
-            foreach (Channel Item in channels)
+            foreach (Channel item in channels)
             {
                 if (channelNumbers.Length > 0)
                 {
                     channelNumbers += ",";
                 }
 
-                channelNumbers += Item.SlotNumber;
+                channelNumbers += item.SlotNumber;
             }
             
             return Assemble(
