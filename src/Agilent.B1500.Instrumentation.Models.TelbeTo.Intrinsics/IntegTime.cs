@@ -31,8 +31,8 @@ namespace Agilent.B1500.Instrumentation.Models.TelbeTo.Intrinsics
         {
             switch (freq)
             {
-            case SystLfr.Frequencies.F50Hz: return (double)(nPlc / 50.0);
-            case SystLfr.Frequencies.F60Hz: return (double)(nPlc / 60.0);
+            case SystLfr.Frequencies.F50Hz: return nPlc / 50.0;
+            case SystLfr.Frequencies.F60Hz: return nPlc / 60.0;
             }
             throw new ArgumentException (freq.ToString ());
         }

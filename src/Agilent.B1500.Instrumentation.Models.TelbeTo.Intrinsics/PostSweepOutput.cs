@@ -21,8 +21,8 @@ namespace Agilent.B1500.Instrumentation.Models.TelbeTo.Intrinsics
 		{
 			PostSweepOutput[] arr = new PostSweepOutput[ 2 ];
 
-			arr[ 0 ] = StartValue = ( StartValuePostSweepOutput )new StartValuePostSweepOutput();
-			arr[ 1 ] = StopValue  = ( StopValuePostSweepOutput  )new StopValuePostSweepOutput ();
+			arr[ 0 ] = StartValue = new StartValuePostSweepOutput();
+			arr[ 1 ] = StopValue  = new StopValuePostSweepOutput ();
 
 			Set = new PostSweepOutputSet( arr );
 		}

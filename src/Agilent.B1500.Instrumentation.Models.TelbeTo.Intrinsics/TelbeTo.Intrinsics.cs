@@ -710,7 +710,7 @@ namespace Agilent.B1500.Instrumentation.Models.TelbeTo.Intrinsics
 			{
 				if ( value == null)
 					throw new ArgumentNullException() ;
-				channel = (Channel ) value ;
+				channel = value ;
 			}
 			get
 			{
@@ -725,7 +725,7 @@ namespace Agilent.B1500.Instrumentation.Models.TelbeTo.Intrinsics
 			}
 			set
 			{
-				channel = Channel.Decode( value ) as Channel ;
+				channel = Channel.Decode( value ) ;
 			}
 		}
 		public int Count
@@ -787,7 +787,7 @@ namespace Agilent.B1500.Instrumentation.Models.TelbeTo.Intrinsics
 			{
 				if ( value == null)
 					throw new ArgumentNullException() ;
-				channel = (Channel ) value ;
+				channel = value ;
 			}
 			get
 			{
@@ -802,7 +802,7 @@ namespace Agilent.B1500.Instrumentation.Models.TelbeTo.Intrinsics
 			}
 			set
 			{
-				channel = Channel.Decode( value ) as Channel ;
+				channel = Channel.Decode( value ) ;
 			}
 		}
 		public int Count
@@ -937,7 +937,7 @@ namespace Agilent.B1500.Instrumentation.Models.TelbeTo.Intrinsics
 			{
 				if ( value == null)
 					throw new ArgumentNullException() ;
-				channel = (Channel ) value ;
+				channel = value ;
 			}
 			get
 			{
@@ -952,7 +952,7 @@ namespace Agilent.B1500.Instrumentation.Models.TelbeTo.Intrinsics
 			}
 			set
 			{
-				channel = Channel.Decode( value ) as Channel ;
+				channel = Channel.Decode( value ) ;
 			}
 		}
 		public double Delay
@@ -1014,7 +1014,7 @@ namespace Agilent.B1500.Instrumentation.Models.TelbeTo.Intrinsics
 			{
 				if ( value == null)
 					throw new ArgumentNullException() ;
-				channel = (Channel ) value ;
+				channel = value ;
 			}
 			get
 			{
@@ -1029,7 +1029,7 @@ namespace Agilent.B1500.Instrumentation.Models.TelbeTo.Intrinsics
 			}
 			set
 			{
-				channel = Channel.Decode( value ) as Channel ;
+				channel = Channel.Decode( value ) ;
 			}
 		}
 		public double Delay
@@ -1093,7 +1093,7 @@ namespace Agilent.B1500.Instrumentation.Models.TelbeTo.Intrinsics
 			{
 				if ( value == null)
 					throw new ArgumentNullException() ;
-				channel = (Channel ) value ;
+				channel = value ;
 			}
 			get
 			{
@@ -1108,7 +1108,7 @@ namespace Agilent.B1500.Instrumentation.Models.TelbeTo.Intrinsics
 			}
 			set
 			{
-				channel = Channel.Decode( value ) as Channel ;
+				channel = Channel.Decode( value ) ;
 			}
 		}
 		public string Source
@@ -1206,7 +1206,7 @@ namespace Agilent.B1500.Instrumentation.Models.TelbeTo.Intrinsics
 			{
 				if ( value == null)
 					throw new ArgumentNullException() ;
-				channel = (Channel ) value ;
+				channel = value ;
 			}
 			get
 			{
@@ -1221,7 +1221,7 @@ namespace Agilent.B1500.Instrumentation.Models.TelbeTo.Intrinsics
 			}
 			set
 			{
-				channel = Channel.Decode( value ) as Channel ;
+				channel = Channel.Decode( value ) ;
 			}
 		}
 		public string Source
