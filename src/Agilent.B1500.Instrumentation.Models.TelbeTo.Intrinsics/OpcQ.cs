@@ -64,7 +64,7 @@ namespace Agilent.B1500.Instrumentation.Models.TelbeTo.Intrinsics
         {
             try
             {
-                this.completed = int.Parse(response) == 1 ? true : false;
+                this.completed = int.Parse(response) == 1;
             }
             catch (System.ArgumentNullException)
             {

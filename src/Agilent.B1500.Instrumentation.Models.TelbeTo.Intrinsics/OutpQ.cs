@@ -61,7 +61,7 @@ namespace Agilent.B1500.Instrumentation.Models.TelbeTo.Intrinsics
         {
             try
             {
-                this.state = int.Parse(response) == 1 ? true : false;
+                this.state = int.Parse(response) == 1;
                 
             }
             catch (System.ArgumentNullException)

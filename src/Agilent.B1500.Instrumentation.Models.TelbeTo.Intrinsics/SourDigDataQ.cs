@@ -17,7 +17,6 @@ namespace Agilent.B1500.Instrumentation.Models.TelbeTo.Intrinsics
         {
             try
             {
-                data = 0;
                 data = System.UInt32.Parse(response);
             }
             catch (System.ArgumentNullException)

@@ -87,9 +87,8 @@ namespace Agilent.B1500.Instrumentation.Models.TelbeTo.Intrinsics
         /// </summary>
         protected override string Compose()
         {
-            string separator = " ";
             return Assemble(
-                separator,
+                " ",
                 new IAsciiCommandParameter[]
                 {
                     new VolatileCommandParameter((int)frequency),

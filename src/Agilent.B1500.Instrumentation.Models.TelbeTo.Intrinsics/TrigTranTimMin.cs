@@ -18,8 +18,7 @@ namespace Agilent.B1500.Instrumentation.Models.TelbeTo.Intrinsics
             
             try
             {
-                double d = Double.Parse(response, System.Globalization.CultureInfo.InvariantCulture);
-                this.minPeriod = d;
+                this.minPeriod = Double.Parse(response, System.Globalization.CultureInfo.InvariantCulture);
             }
             catch (SystemException se)
             {
