@@ -312,7 +312,7 @@ namespace Agilent.B1500.Instrumentation.Models.TelbeTo.Intrinsics
                 }
                 else if (dSrcMaxVolt <= 20.0 * (1 + JUDGE_DIFF))
                 {
-                    if (dSrcMaxVolt <= 6.0 * (1 + JUDGE_DIFF))
+                    if (dSrcMaxVolt <= PULSE_PEAK_VOLTAGE_LIMIT_6V * (1 + JUDGE_DIFF))
                     {
                         if (dCompMaxCurr > PULSE_PEAK_CURRENT_LIMIT_3A * (1 + JUDGE_DIFF))
                         {
@@ -320,17 +320,17 @@ namespace Agilent.B1500.Instrumentation.Models.TelbeTo.Intrinsics
                         }
                     }
                 }
-                else if (dSrcMaxVolt <= 6.0 * (1 + JUDGE_DIFF) &&
+                else if (dSrcMaxVolt <= PULSE_PEAK_VOLTAGE_LIMIT_6V * (1 + JUDGE_DIFF) &&
                          dCompMaxCurr > PULSE_PEAK_CURRENT_LIMIT_3A * (1 + JUDGE_DIFF))
                 {
                     dMaxDuration = PULSE_DURATION_MAX_1m;
                 }
-                else if (dSrcMaxVolt <= 180.0 * (1 + JUDGE_DIFF) &&
+                else if (dSrcMaxVolt <= PULSE_PEAK_VOLTAGE_LIMIT_180V * (1 + JUDGE_DIFF) &&
                          dCompMaxCurr <= PULSE_PEAK_CURRENT_LIMIT_1A * (1 + JUDGE_DIFF))
                 {
                     dMaxDuration = PULSE_DURATION_MAX_10m;
                 }
-                else if (dSrcMaxVolt <= 200.0 * (1 + JUDGE_DIFF) &&
+                else if (dSrcMaxVolt <= PULSE_PEAK_VOLTAGE_LIMIT_200V * (1 + JUDGE_DIFF) &&
                          dCompMaxCurr <= PULSE_PEAK_CURRENT_LIMIT_1_5A * (1 + JUDGE_DIFF))
                 {
                     dMaxDuration = PULSE_DURATION_MAX_2_5m;
@@ -350,12 +350,12 @@ namespace Agilent.B1500.Instrumentation.Models.TelbeTo.Intrinsics
                 else if (dSrcMaxCurr <= 1.0 * (1 + JUDGE_DIFF))
                 {
                     if (dSrcMaxCurr <= PULSE_PEAK_CURRENT_LIMIT_1A * (1 + JUDGE_DIFF) &&
-                        dCompMaxVolt <= 180.0 * (1 + JUDGE_DIFF))
+                        dCompMaxVolt <= PULSE_PEAK_VOLTAGE_LIMIT_180V * (1 + JUDGE_DIFF))
                     {
                         dMaxDuration = PULSE_DURATION_MAX_10m;
                     }
                     else if (dSrcMaxCurr <= PULSE_PEAK_CURRENT_LIMIT_1A * (1 + JUDGE_DIFF) &&
-                             dCompMaxVolt <= 200.0 * (1 + JUDGE_DIFF))
+                             dCompMaxVolt <= PULSE_PEAK_VOLTAGE_LIMIT_200V * (1 + JUDGE_DIFF))
                     {
                         dMaxDuration = PULSE_DURATION_MAX_2_5m;
                     }
@@ -363,12 +363,12 @@ namespace Agilent.B1500.Instrumentation.Models.TelbeTo.Intrinsics
                 else if (dSrcMaxCurr <= 1.5 * (1 + JUDGE_DIFF))
                 {
                     if (dSrcMaxCurr <= PULSE_PEAK_CURRENT_LIMIT_1A * (1 + JUDGE_DIFF) &&
-                        dCompMaxVolt <= 180.0 * (1 + JUDGE_DIFF))
+                        dCompMaxVolt <= PULSE_PEAK_VOLTAGE_LIMIT_180V * (1 + JUDGE_DIFF))
                     {
                         dMaxDuration = PULSE_DURATION_MAX_10m;
                     }
                     else if (dSrcMaxCurr <= PULSE_PEAK_CURRENT_LIMIT_1_5A * (1 + JUDGE_DIFF) &&
-                             dCompMaxVolt <= 200.0 * (1 + JUDGE_DIFF))
+                             dCompMaxVolt <= PULSE_PEAK_VOLTAGE_LIMIT_200V * (1 + JUDGE_DIFF))
                     {
                         dMaxDuration = PULSE_DURATION_MAX_2_5m;
                     }
@@ -378,17 +378,17 @@ namespace Agilent.B1500.Instrumentation.Models.TelbeTo.Intrinsics
                     dMaxDuration = SmuPulseTimingTraits.VirtualSmu.Duration.MaxValue;
                 }
                 else if (dSrcMaxCurr <= PULSE_PEAK_CURRENT_LIMIT_10A * (1 + JUDGE_DIFF) &&
-                         dCompMaxVolt <= 6.0 * (1 + JUDGE_DIFF))
+                         dCompMaxVolt <= PULSE_PEAK_VOLTAGE_LIMIT_6V * (1 + JUDGE_DIFF))
                 {
                     dMaxDuration = PULSE_DURATION_MAX_1m;
                 }
                 else if (dSrcMaxCurr <= PULSE_PEAK_CURRENT_LIMIT_1A * (1 + JUDGE_DIFF) &&
-                         dCompMaxVolt <= 180.0 * (1 + JUDGE_DIFF))
+                         dCompMaxVolt <= PULSE_PEAK_VOLTAGE_LIMIT_180V * (1 + JUDGE_DIFF))
                 {
                     dMaxDuration = PULSE_DURATION_MAX_10m;
                 }
                 else if (dSrcMaxCurr <= PULSE_PEAK_CURRENT_LIMIT_1_5A * (1 + JUDGE_DIFF) &&
-                         dCompMaxVolt <= 200.0 * (1 + JUDGE_DIFF))
+                         dCompMaxVolt <= PULSE_PEAK_VOLTAGE_LIMIT_200V * (1 + JUDGE_DIFF))
                 {
                     dMaxDuration = PULSE_DURATION_MAX_2_5m;
                 }
