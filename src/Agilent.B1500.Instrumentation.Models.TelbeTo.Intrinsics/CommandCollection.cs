@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Xml.Serialization;
-using Agilent.B1500.Instrumentation.Models.Generic.Intrinsics.IntrinsicProxy;
 namespace Agilent.B1500.Instrumentation.Models.TelbeTo.Intrinsics
 {
 	public class CommandCollection

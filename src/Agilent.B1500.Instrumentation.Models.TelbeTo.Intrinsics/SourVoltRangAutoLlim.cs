@@ -1,6 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using Agilent.B1500.Instrumentation.Models.Generic.Intrinsics.IntrinsicProxy;
 
 namespace Agilent.B1500.Instrumentation.Models.TelbeTo.Intrinsics 
 {
